@@ -7,6 +7,738 @@ namespace ASP {
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class passwords_discovery_editaccountjob_aspx : global::passwords_discovery_editaccountjob {
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public passwords_discovery_editaccountjob_aspx() {
+            ((global::passwords_discovery_editaccountjob)(this)).AppRelativeVirtualPath = "~/passwords/discovery/editaccountjob.aspx";
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control109() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n    <div style=\"padding: 10px;\">\r\n        <fieldset>\r\n            <legend>Schedule</legend>\r\n            <table>\r\n                <tr>\r\n                    <td>\r\n                        ");
+            
+            #line 1 "/asp.net/editaccountjob.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 32089, 188, true);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control110() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("This discovery job runs at the time and on the interval chosen below.");
+            
+            #line 1 "/asp.net/editaccountjob.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 38512, 69, true);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlMaintenanceWindowDiv() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.MaintenanceWindowDiv = @__ctrl;
+            @__ctrl.ID = "MaintenanceWindowDiv";
+            System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control110();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            
+            #line 1 "/asp.net/editaccountjob.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 38460, 161, false);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control113() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                        <br />\r\n                        Hour: ");
+            
+            #line 1 "/asp.net/editaccountjob.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 41890, 64, true);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBox __BuildControlDiscoveryHour() {
+            Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBox();
+            this.DiscoveryHour = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "DiscoveryHour";
+            
+            #line 1 "/asp.net/editaccountjob.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 41954, 96, false);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control139() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                        Minute: ");
+            
+            #line 1 "/asp.net/editaccountjob.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 42050, 34, true);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBox __BuildControlDiscoveryMinute() {
+            Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBox();
+            this.DiscoveryMinute = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "DiscoveryMinute";
+            
+            #line 1 "/asp.net/editaccountjob.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 42084, 98, false);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control201() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                        <br /><br />\r\n                        Interval:\r\n                        ");
+            
+            #line 1 "/asp.net/editaccountjob.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 43620, 99, true);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlInterval() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.Interval = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Interval";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            @__ctrl.AutoPostBack = true;
+            this.__BuildControl__control202(@__ctrl.Items);
+            
+            #line 1 "/asp.net/editaccountjob.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 43710, 330, false);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control202(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control203();
+            @__ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control204();
+            @__ctrl.Add(@__ctrl2);
+            System.Web.UI.WebControls.ListItem @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control205();
+            @__ctrl.Add(@__ctrl3);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control203() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "Daily";
+            @__ctrl.Text = "Daily";
+            @__ctrl.Selected = true;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control204() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "Weekly";
+            @__ctrl.Text = "Weekly";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control205() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "Monthly";
+            @__ctrl.Text = "Monthly";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control206() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                        ");
+            
+            #line 1 "/asp.net/editaccountjob.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 44040, 26, true);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control207() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("The job runs every day.");
+            
+            #line 1 "/asp.net/editaccountjob.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 44105, 23, true);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlDailyDiv() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.DailyDiv = @__ctrl;
+            @__ctrl.ID = "DailyDiv";
+            System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control207();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            
+            #line 1 "/asp.net/editaccountjob.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 44066, 90, false);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control208() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                        ");
+            
+            #line 1 "/asp.net/editaccountjob.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 44156, 26, true);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlWeeklyDiv() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.WeeklyDiv = @__ctrl;
+            @__ctrl.ID = "WeeklyDiv";
+            @__ctrl.Visible = false;
+            System.Web.UI.WebControls.RadioButtonList @__ctrl1;
+            @__ctrl1 = this.__BuildControlDayOfWeek();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            
+            #line 1 "/asp.net/editaccountjob.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 44182, 708, false);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlDayOfWeek() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.DayOfWeek = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "DayOfWeek";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control210(@__ctrl.Items);
+            
+            #line 1 "/asp.net/editaccountjob.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 44240, 620, false);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control210(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control211();
+            @__ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control212();
+            @__ctrl.Add(@__ctrl2);
+            System.Web.UI.WebControls.ListItem @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control213();
+            @__ctrl.Add(@__ctrl3);
+            System.Web.UI.WebControls.ListItem @__ctrl4;
+            @__ctrl4 = this.__BuildControl__control214();
+            @__ctrl.Add(@__ctrl4);
+            System.Web.UI.WebControls.ListItem @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control215();
+            @__ctrl.Add(@__ctrl5);
+            System.Web.UI.WebControls.ListItem @__ctrl6;
+            @__ctrl6 = this.__BuildControl__control216();
+            @__ctrl.Add(@__ctrl6);
+            System.Web.UI.WebControls.ListItem @__ctrl7;
+            @__ctrl7 = this.__BuildControl__control217();
+            @__ctrl.Add(@__ctrl7);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control211() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "0";
+            @__ctrl.Text = "Sunday";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control212() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "1";
+            @__ctrl.Text = "Monday";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control213() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "2";
+            @__ctrl.Text = "Tuesday";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control214() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "3";
+            @__ctrl.Text = "Wednesday";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control215() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "4";
+            @__ctrl.Text = "Thursday";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control216() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "5";
+            @__ctrl.Text = "Friday";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control217() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "6";
+            @__ctrl.Text = "Saturday";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control219() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                        ");
+            
+            #line 1 "/asp.net/editaccountjob.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 44890, 26, true);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control220() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                            Day of the month:\r\n                            ");
+            
+            #line 1 "/asp.net/editaccountjob.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 44971, 77, true);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control222() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "1";
+            @__ctrl.Text = "1";
+            
+            #line 2162 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control223() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "2";
+            @__ctrl.Text = "2";
+            
+            #line 2163 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control224() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "3";
+            @__ctrl.Text = "3";
+            
+            #line 2164 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control225() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "4";
+            @__ctrl.Text = "4";
+            
+            #line 2165 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control226() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "5";
+            @__ctrl.Text = "5";
+            
+            #line 2166 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control227() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "6";
+            @__ctrl.Text = "6";
+            
+            #line 2167 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control228() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "7";
+            @__ctrl.Text = "7";
+            
+            #line 2168 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control229() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "8";
+            @__ctrl.Text = "8";
+            
+            #line 2169 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control230() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "9";
+            @__ctrl.Text = "9";
+            
+            #line 2170 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control231() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "10";
+            @__ctrl.Text = "10";
+            
+            #line 2171 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control232() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "11";
+            @__ctrl.Text = "11";
+            
+            #line 2172 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control233() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "12";
+            @__ctrl.Text = "12";
+            
+            #line 2173 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control234() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "13";
+            @__ctrl.Text = "13";
+            
+            #line 2174 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control235() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "14";
+            @__ctrl.Text = "14";
+            
+            #line 2175 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control236() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "15";
+            @__ctrl.Text = "15";
+            
+            #line 2176 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control237() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "16";
+            @__ctrl.Text = "16";
+            
+            #line 2177 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control238() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "17";
+            @__ctrl.Text = "17";
+            
+            #line 2178 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control239() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "18";
+            @__ctrl.Text = "18";
+            
+            #line 2179 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control240() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "19";
+            @__ctrl.Text = "19";
+            
+            #line 2180 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control241() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "20";
+            @__ctrl.Text = "20";
+            
+            #line 2181 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control242() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "21";
+            @__ctrl.Text = "21";
+            
+            #line 2182 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control243() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "22";
+            @__ctrl.Text = "22";
+            
+            #line 2183 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control244() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "23";
+            @__ctrl.Text = "23";
+            
+            #line 2184 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control245() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "24";
+            @__ctrl.Text = "24";
+            
+            #line 2185 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control246() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "25";
+            @__ctrl.Text = "25";
+            
+            #line 2186 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control247() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "26";
+            @__ctrl.Text = "26";
+            
+            #line 2187 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control248() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "27";
+            @__ctrl.Text = "27";
+            
+            #line 2188 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control249() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "28";
+            @__ctrl.Text = "28";
+            
+            #line 2189 "/asp.net/editaccountjob.aspx"
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
         /// <summary>
         /// Days 29, 30 and 31 are offered for every month. This list does not know how long a given
         /// month is.
@@ -811,6 +1543,76 @@ namespace ASP {
             #line 1 "/asp.net/editaccountjob.aspx"
             this.__PageInspector_SetTraceData(@__ctrl, null, 52800, 157, true);
             return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            @__ctrl.ID = "form1";
+            Telerik.Web.UI.RadPageView @__ctrl1;
+            @__ctrl1 = this.__BuildControlSchedulePage();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            System.Web.UI.LiteralControl @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control256();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            Telerik.Web.UI.RadPageView @__ctrl3;
+            @__ctrl3 = this.__BuildControlQueryResultsTab();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            System.Web.UI.LiteralControl @__ctrl4;
+            @__ctrl4 = this.__BuildControl__control277();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            
+            #line 1 "/asp.net/editaccountjob.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 31980, 21000, false);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head>\r\n    <title>Edit Account Job</title>\r\n</head>\r\n<body>\r\n    ");
+            
+            #line 1 "/asp.net/editaccountjob.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 0, 91, true);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control278() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n");
+            
+            #line 1 "/asp.net/editaccountjob.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, null, 53000, 20, true);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(passwords_discovery_editaccountjob_aspx @__ctrl) {
+            System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control1();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl2;
+            @__ctrl2 = this.__BuildControlform1();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control278();
+            @__parser.AddParsedSubObject(@__ctrl3);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __PageInspector_SetTraceData(object control, object traceData, int offset, int length, bool isLiteral) {
+            // Page Inspector, the Visual Studio tool that reads this trace data, is not present here.
         }
     }
 }
