@@ -24,4 +24,20 @@ public class passwords_discovery_editaccountjob : Page
     protected LinkButton QueryButton;
     protected LinkButton ClearButton;
     protected RadGrid RadGrid1;
+
+    protected void Page_Init(object sender, EventArgs e)
+    {
+        // Filled on every request, before the posted hour and minute are looked up among them.
+        for (int hour = 0; hour < 24; hour++)
+            DiscoveryHour.Items.Add(new RadComboBoxItem(hour.ToString("00"), hour.ToString()));
+        for (int minute = 0; minute < 60; minute++)
+            DiscoveryMinute.Items.Add(new RadComboBoxItem(minute.ToString("00"), minute.ToString()));
+    }
+
+    protected void Interval_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        DailyDiv.Visible = Interval.SelectedValue == "Daily";
+        WeeklyDiv.Visible = Interval.SelectedValue == "Weekly";
+        MonthlyDiv.Visible = Interval.SelectedValue == "Monthly";
+    }
 }

@@ -114,6 +114,7 @@ namespace ASP {
             @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
             @__ctrl.AutoPostBack = true;
             this.__BuildControl__control202(@__ctrl.Items);
+            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.Interval_SelectedIndexChanged);
             
             #line 1 "/asp.net/editaccountjob.aspx"
             this.__PageInspector_SetTraceData(@__ctrl, null, 43710, 330, false);

@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using Xunit;
 
 public class EditAccountJobTests
@@ -13,5 +14,41 @@ public class EditAccountJobTests
         Assert.Contains(">Query Hosts</a>", html);
         Assert.Contains(">Clear Results</a>", html);
         Assert.DoesNotContain("DayOfMonth", html);
+    }
+
+    [Fact]
+    public void MonthlyShowsDaysOneToThirtyOneAndLastAndTheChoicesStayOverALaterPostback()
+    {
+        PageSession page = new PageSession();
+
+        page.PostBack("Interval_2", "Interval", "Monthly");
+
+        Assert.DoesNotContain("id=\"DailyDiv\"", page.Html);
+        string picker = Regex.Match(page.Html, "<table id=\"DayOfMonth\".*?</table>", RegexOptions.Singleline).Value;
+        Assert.Equal(32, Regex.Matches(picker, "name=\"DayOfMonth\"").Count);
+        Assert.Equal(2, Regex.Matches(picker, "<tr>").Count);
+        Assert.Contains("value=\"31\"", picker);
+        Assert.Matches("value=\"0\" /><label for=\"DayOfMonth_31\">Last</label>", picker);
+
+        page.PostBack("QueryButton", "DayOfMonth", "0", "DiscoveryHour", "7", "DiscoveryMinute", "45");
+
+        Assert.Contains("value=\"0\" checked=\"checked\"", page.Html);
+        Assert.Contains("<option value=\"7\" selected=\"selected\">", page.Html);
+        Assert.Contains("<option value=\"45\" selected=\"selected\">", page.Html);
+        Assert.DoesNotContain("id=\"DailyDiv\"", page.Html);
+    }
+
+    [Fact]
+    public void WeeklyShowsTheSevenDaysAndHidesTheMonthlyPicker()
+    {
+        PageSession page = new PageSession();
+        page.PostBack("Interval_2", "Interval", "Monthly");
+
+        page.PostBack("Interval_1", "Interval", "Weekly");
+
+        Assert.DoesNotContain("DayOfMonth", page.Html);
+        Assert.Matches("value=\"0\" /><label for=\"DayOfWeek_0\">Sunday</label>.*"
+            + "value=\"6\" /><label for=\"DayOfWeek_6\">Saturday</label>", page.Html);
+        Assert.Equal(7, Regex.Matches(page.Html, "name=\"DayOfWeek\"").Count);
     }
 }
