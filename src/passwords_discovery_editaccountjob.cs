@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
@@ -39,5 +40,19 @@ public class passwords_discovery_editaccountjob : Page
         DailyDiv.Visible = Interval.SelectedValue == "Daily";
         WeeklyDiv.Visible = Interval.SelectedValue == "Weekly";
         MonthlyDiv.Visible = Interval.SelectedValue == "Monthly";
+    }
+
+    protected void QueryButton_Click(object sender, EventArgs e)
+    {
+        DataSet hosts = new DataSet();
+        hosts.ReadXml(Server.MapPath("~/App_Data/Hosts.xml"));
+        RadGrid1.DataSource = hosts.Tables[0];
+        RadGrid1.DataBind();
+    }
+
+    protected void ClearButton_Click(object sender, EventArgs e)
+    {
+        RadGrid1.DataSource = null;
+        RadGrid1.DataBind();
     }
 }

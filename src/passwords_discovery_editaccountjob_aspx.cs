@@ -1160,6 +1160,7 @@ namespace ASP {
             // CausesValidation is false, so querying hosts posts back even when validators
             // elsewhere on the job form would fail.
             @__ctrl.CausesValidation = false;
+            @__ctrl.Click += new System.EventHandler(this.QueryButton_Click);
             
             #line 1 "/asp.net/editaccountjob.aspx"
             this.__PageInspector_SetTraceData(@__ctrl, null, 49653, 128, false);
@@ -1193,6 +1194,7 @@ namespace ASP {
             // CausesValidation is false, so clearing the results does not depend on the rest of
             // the form being valid.
             @__ctrl.CausesValidation = false;
+            @__ctrl.Click += new System.EventHandler(this.ClearButton_Click);
             
             #line 1 "/asp.net/editaccountjob.aspx"
             this.__PageInspector_SetTraceData(@__ctrl, null, 49824, 130, false);

@@ -1,3 +1,5 @@
+using System.Data;
+using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -50,5 +52,30 @@ public class EditAccountJobTests
         Assert.Matches("value=\"0\" /><label for=\"DayOfWeek_0\">Sunday</label>.*"
             + "value=\"6\" /><label for=\"DayOfWeek_6\">Saturday</label>", page.Html);
         Assert.Equal(7, Regex.Matches(page.Html, "name=\"DayOfWeek\"").Count);
+    }
+
+    [Fact]
+    public void QueryHostsListsEveryHostAndClearResultsEmptiesTheGrid()
+    {
+        DataSet hosts = new DataSet();
+        hosts.ReadXml("Hosts.xml");
+        int count = hosts.Tables[0].Rows.Count;
+        PageSession page = new PageSession();
+
+        page.PostBack("QueryButton");
+
+        string grid = Regex.Match(page.Html, "<div id=\"RadGrid1\".*?</div>", RegexOptions.Singleline).Value;
+        foreach (DataRow host in hosts.Tables[0].Rows)
+            Assert.Contains(WebUtility.HtmlEncode((string)host["HostName"]), grid);
+        Assert.Contains("R&amp;D file server", grid);
+        Assert.Equal(count, Regex.Matches(grid, "black-hosts-16.png").Count);
+        Assert.Equal(count, Regex.Matches(grid, "<td").Count);
+        Assert.DoesNotContain("HostID", grid);
+
+        page.PostBack("Interval_1", "Interval", "Weekly");
+        Assert.Equal(count, Regex.Matches(page.Html, "black-hosts-16.png").Count);
+
+        page.PostBack("ClearButton");
+        Assert.DoesNotContain("black-hosts-16.png", page.Html);
     }
 }
